@@ -90,9 +90,9 @@ namespace lua_Mission_Scripter
                     zielLabel.Text = sr.ReadLine();
                     textBox1.Text = sr.ReadToEnd();
                     sr.Close();
-                }
 
-                Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
+                    Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
+                }
             }
 
             if (result1 == DialogResult.No)
@@ -132,6 +132,11 @@ namespace lua_Mission_Scripter
                 if (result2 == DialogResult.OK)
                 {
                     StreamWriter sw = new StreamWriter(saveScriptDialog1.FileName);
+                    sw.WriteLine(this.objectiveLabel.Text);
+                    sw.WriteLine(zielnrlabel.Text);
+                    sw.WriteLine(scseqlabel1.Text);
+                    sw.WriteLine(scseqlabel2.Text);
+                    sw.WriteLine(zielLabel.Text);
                     sw.Write(textBox1.Text);
                     sw.Close();
 
@@ -152,6 +157,7 @@ namespace lua_Mission_Scripter
                 objectiveLabel.Text = "none";
                 scseqlabel1.Text = "0";
                 scseqlabel2.Text = "0";
+                zielLabel.Text = "0";
                 textBox1.Lines = new string[] { "function ScriptPostLoad()", " " };
             }
 
@@ -229,6 +235,11 @@ namespace lua_Mission_Scripter
                 if (result2 == DialogResult.OK)
                 {
                     StreamWriter sw = new StreamWriter(saveScriptDialog1.FileName);
+                    sw.WriteLine(this.objectiveLabel.Text);
+                    sw.WriteLine(zielnrlabel.Text);
+                    sw.WriteLine(scseqlabel1.Text);
+                    sw.WriteLine(scseqlabel2.Text);
+                    sw.WriteLine(zielLabel.Text);
                     sw.Write(textBox1.Text);
                     sw.Close();
                 }
@@ -439,6 +450,7 @@ namespace lua_Mission_Scripter
                 {
                     StreamReader sr1 = new StreamReader("Objective.scpt");
                     string zielTXT = sr1.ReadToEnd();
+                    sr1.Close();
 
                     if (zielTXT == "")
                     {
@@ -448,7 +460,6 @@ namespace lua_Mission_Scripter
                     {
                         textBox1.AppendText(zielTXT.Replace("#", zielnrlabel.Text));
                         zielLabel.Text = "1";
-                        sr1.Close();
                         int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
                         zielnrINT++;
                         zielnrlabel.Text = "" + zielnrINT;
@@ -459,6 +470,7 @@ namespace lua_Mission_Scripter
             {
                 StreamReader sr1 = new StreamReader("Objective.scpt");
                     string zielTXT = sr1.ReadToEnd();
+                    sr1.Close();
 
                     if (zielTXT == "")
                     {
@@ -468,7 +480,6 @@ namespace lua_Mission_Scripter
                     {
                         textBox1.AppendText(zielTXT.Replace("#", zielnrlabel.Text));
                         zielLabel.Text = "1";
-                        sr1.Close();
                         int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
                         zielnrINT++;
                         zielnrlabel.Text = "" + zielnrINT;
