@@ -9,8 +9,9 @@ using NUnit.Framework;
 namespace lua_Mission_Scripter.Tests
 {
     // Every test runs against both editions: it loads the edition's exe by path, starts its Form1 in a fresh
-    // working directory holding copies of the data files and the sound stand-in, and drives Form1's own menu
-    // items and buttons, answering the modal windows they open, in order, as a user would.
+    // working directory holding copies of the data files and the sound stand-in (those of the browser and the
+    // sound card are set for the whole run), and drives Form1's own menu items and buttons, answering the
+    // modal windows they open, in order, as a user would.
     [TestFixture("English"), TestFixture("Source")]
     public partial class ScripterTests
     {
@@ -36,9 +37,10 @@ namespace lua_Mission_Scripter.Tests
         public void LoadEdition()
         {
             exe = Assembly.LoadFrom(Path.Combine(Root, "bin", edition, "Mission-Scripter-" + edition + ".exe"));
-            string stubs = Path.Combine(Root, "stubs", "bin");
-            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(stubs))
-                Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            string browser = Path.Combine(Root, "stubs", "bin");
+            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(browser))
+                Environment.SetEnvironmentVariable("PATH", browser + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Root, "stubs", "asound.conf"));
         }
 
         [SetUp]
