@@ -30,7 +30,7 @@ namespace lua_Mission_Scripter.Tests
         public void NewScriptNoResetsScriptAndCountersSoEndsequenceWarns()
         {
             Start();
-            File.WriteAllText("Objective.scpt", "    Objective# = ObjectiveGoto:New{}\n");
+            File.WriteAllText("Objective.scpt", Goto);
             Do("button6");
             Do("button5");
             Do("neuesScriptToolStripMenuItem", No);

@@ -81,8 +81,8 @@ namespace lua_Mission_Scripter.Tests
         // Hands the next answer to each modal window that shows; one that nobody expected is closed and noted.
         // Mono reads Form.ActiveForm from the window manager, which activates a window a moment after it shows or
         // hides; Windows makes a dialog's owner active again before ShowDialog returns, and Form1 reads it right then.
-        // So each answer waits until its dialog is active, then hides it and waits until
-        // another window has the focus (or, when none is shown yet, until the focus has left it).
+        // So each answer waits until its dialog is active, then hides it and waits until another window has the
+        // focus (or, when none is shown yet, until the focus has left it).
         void Answer(object sender, EventArgs e)
         {
             answered.RemoveWhere(f => !f.Visible);   // a file dialog's window shows again for its next use
