@@ -46,6 +46,9 @@ namespace lua_Mission_Scripter.Tests
             Start();
             Do("button6");
             string script = this["textBox1"];
+            Do("neuesScriptToolStripMenuItem", Yes, CancelFile);
+            Assert.That(this["textBox1"], Is.EqualTo(script));
+            form.Text = Title + " - " + Mss("opened");
             Do("neuesScriptToolStripMenuItem", Yes, Accept("saveScriptDialog1", Mss("saved")));
             Assert.That(Saved(Mss("saved")), Is.EqualTo(("1\n1\n0\n0\n" + script).Split('\n')));
             Assert.That(this["textBox1"], Is.EqualTo(NewScript));

@@ -79,13 +79,10 @@ namespace lua_Mission_Scripter.Tests
         }
 
         // Hands the next answer to each modal window that shows; one that nobody expected is closed and noted.
-        // Mono reads Form.ActiveForm from the window manager, which activates a window a moment after it shows or
-        // hides; Windows makes a dialog's owner active again before ShowDialog returns, and Form1 reads it right then.
-        // So each answer waits until its dialog is active, then hides it and waits until another window has the
-        // focus (or, when none is shown yet, until the focus has left it).
+        // Each answer waits until its dialog is active, as a user sees it before clicking, then hides it at once:
+        // like a user's click, it does not wait for the window manager to move the focus on.
         void Answer(object sender, EventArgs e)
         {
-            answered.RemoveWhere(f => !f.Visible);   // a file dialog's window shows again for its next use
             Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
             if (modal == null)
                 return;
@@ -99,14 +96,13 @@ namespace lua_Mission_Scripter.Tests
                     answer(modal);
                     if (!modal.IsDisposed)
                         modal.Hide();
-                    DateTime none = DateTime.Now.AddSeconds(2);
-                    Until(() => Form.ActiveForm != modal && (Form.ActiveForm != null || DateTime.Now > none));
                 }
                 catch (Exception failed)
                 {
                     unexpected.Add(failed.ToString());
                     modal.Close();
                 }
+                answered.Remove(modal);   // a file dialog's window shows again for its next use
             });
         }
 
@@ -115,10 +111,12 @@ namespace lua_Mission_Scripter.Tests
             return form = (Form)Activator.CreateInstance(exe.GetType("lua_Mission_Scripter.Form1"));
         }
 
+        // Shows Form1 and, as a user does, looks at it a moment before the first click.
         void Start()
         {
             Form1().Show();
             Until(() => Form.ActiveForm == form);
+            Wait(300);
         }
 
         static void Wait(int milliseconds)
@@ -137,9 +135,10 @@ namespace lua_Mission_Scripter.Tests
             Assert.That(answers, Is.Empty, "an expected dialog did not show");
         }
 
-        // Clicks Form1's menu item or button of that name.
+        // Clicks Form1's menu item or button of that name, once Form1 is active again, as a user's click makes it.
         void Do(string control, params Action<Form>[] given)
         {
+            Until(() => Form.ActiveForm == form);
             Do(() => Click(form, control), given);
         }
 

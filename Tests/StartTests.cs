@@ -11,7 +11,6 @@ namespace lua_Mission_Scripter.Tests
         public void StartWithAllDataFilesStaysOpen()
         {
             Start();
-            Wait(300);
             Assert.That(form.Visible);
             Assert.That(unexpected, Is.Empty);
         }

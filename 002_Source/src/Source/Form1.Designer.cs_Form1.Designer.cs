@@ -163,7 +163,7 @@ namespace lua_Mission_Scripter
                     zielLabel.Text = scriptOpen1.ReadLine();
                     textBox1.Text = scriptOpen1.ReadToEnd();
                     scriptOpen1.Close();
-                    ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter - " + openScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter - " + openScriptDialog1.FileName;
                 }
             }
             if (tstScriptOpenSaveQRes == DialogResult.No)
@@ -179,7 +179,7 @@ namespace lua_Mission_Scripter
                     zielLabel.Text = scriptOpen2.ReadLine();
                     textBox1.Text = scriptOpen2.ReadToEnd();
                     scriptOpen2.Close();
-                    ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter - " + openScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter - " + openScriptDialog1.FileName;
                 }
             }
             button8.Enabled = false;
@@ -221,7 +221,7 @@ namespace lua_Mission_Scripter
                 zielLabel.Text = "0";
                 textBox1.Lines = new string[] { "function ScriptPostLoad()", " " };
             }
-            ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter";
+            this.Text = "Battlefront II ModTool  Mission-Scripter";
             button8.Enabled = false;
         }
 
@@ -240,7 +240,7 @@ namespace lua_Mission_Scripter
                     scriptSave2.WriteLine(zielLabel.Text);
                     scriptSave2.Write(textBox1.Text);
                     scriptSave2.Close();
-                    ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter - " + saveScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter - " + saveScriptDialog1.FileName;
                 }
             }
             else
@@ -272,7 +272,7 @@ namespace lua_Mission_Scripter
                 scriptSave1.WriteLine(zielLabel.Text);
                 scriptSave1.Write(textBox1.Text);
                 scriptSave1.Close();
-                ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter - " + saveScriptDialog1.FileName;
+                this.Text = "Battlefront II ModTool  Mission-Scripter - " + saveScriptDialog1.FileName;
             }
             button8.Enabled = false;
         }
@@ -300,7 +300,7 @@ namespace lua_Mission_Scripter
             }
             if (tstScriptEndSaveQRes == DialogResult.No)
             {
-                ActiveForm.Close();
+                this.Close();
             }
         }
         #endregion

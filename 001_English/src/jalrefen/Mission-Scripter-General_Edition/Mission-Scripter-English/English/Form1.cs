@@ -91,7 +91,7 @@ namespace lua_Mission_Scripter
                     textBox1.Text = sr.ReadToEnd();
                     sr.Close();
 
-                    Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
                 }
             }
 
@@ -110,7 +110,7 @@ namespace lua_Mission_Scripter
                     textBox1.Text = sr.ReadToEnd();
                     sr.Close();
 
-                    Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + openScriptDialog1.FileName;
                 }
 
 
@@ -161,7 +161,7 @@ namespace lua_Mission_Scripter
                 textBox1.Lines = new string[] { "function ScriptPostLoad()", " " };
             }
 
-            Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter";
+            this.Text = "Battlefront II ModTool  Mission-Scripter";
             
             button8.Enabled = false;
         }
@@ -183,7 +183,7 @@ namespace lua_Mission_Scripter
                     sw.Write(textBox1.Text);
                     sw.Close();
 
-                    Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + saveScriptDialog1.FileName;
+                    this.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + saveScriptDialog1.FileName;
                 }
             }
             else
@@ -217,7 +217,7 @@ namespace lua_Mission_Scripter
                 sw.Write(textBox1.Text);
                 sw.Close();
 
-                Form.ActiveForm.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + saveScriptDialog1.FileName;
+                this.Text = "Battlefront II ModTool  Mission-Scripter" + " - " + saveScriptDialog1.FileName;
             }
             button8.Enabled = false;
         }
@@ -247,7 +247,7 @@ namespace lua_Mission_Scripter
 
             if (result1 == DialogResult.No)
             {
-                Form.ActiveForm.Close();
+                this.Close();
             }
         }
 
