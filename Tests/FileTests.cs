@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -5,8 +6,8 @@ using NUnit.Framework;
 
 namespace lua_Mission_Scripter.Tests
 {
-    // Issue 3 and 11: Form1's file and edit menus. A saved .mss holds five state lines (last objective, objective
-    // number, start sequence loaded, end sequence loaded, objective loaded), then the script.
+    // Issues 3, 11, 18 and 19: Form1's file and edit menus. A saved .mss holds five state lines (last objective,
+    // objective number, start sequence loaded, end sequence loaded, objective loaded), then the script.
     public partial class ScripterTests
     {
         const string NewScript = "function ScriptPostLoad()\n ";
@@ -19,6 +20,18 @@ namespace lua_Mission_Scripter.Tests
         static string[] Saved(string mss)
         {
             return Read(mss).Split('\n').Skip(1).ToArray();
+        }
+
+        // Runs xdotool on the display of the tests: a user's mouse and keyboard on another program's windows.
+        static void Xdotool(string command)
+        {
+            using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", command) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                bool done = xdotool.WaitForExit(10000);
+                if (!done)
+                    xdotool.Kill();
+                Assert.That(done && xdotool.ExitCode == 0, "xdotool " + command);
+            }
         }
 
         string[] Counters()
@@ -56,16 +69,39 @@ namespace lua_Mission_Scripter.Tests
         }
 
         [Test]
-        public void ExitYesSavesStateAndScriptAndNoCloses()
+        public void ExitClosesAfterSavingStateAndScriptOnYesAndAtOnceOnNo()
         {
             Start();
             Do("button6");
             string script = this["textBox1"];
+            Do("beendenToolStripMenuItem", Yes, CancelFile);
+            Assert.That(form.Visible);
             Do("beendenToolStripMenuItem", Yes, Accept("saveScriptDialog1", Mss("saved")));
             Assert.That(Saved(Mss("saved")), Is.EqualTo(("1\n1\n0\n0\n" + script).Split('\n')));
-            Assert.That(form.Visible);
+            Assert.That(form.IsDisposed);
+            Start();
             Do("beendenToolStripMenuItem", No);
             Assert.That(form.IsDisposed);
+        }
+
+        // Mono loads a sound on another thread, where a missing file ends a user's program; nunit-console's own
+        // settings let such a failure pass. So this starts the edition as a user does and clicks file > new script.
+        [Test]
+        public void NewScriptWithoutTheNotificationSoundStillAsksToSave()
+        {
+            File.Delete(Sound);
+            Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe.Location + "\"") { UseShellExecute = false });
+            try
+            {
+                Xdotool("search --sync --onlyvisible --name \"^" + Title + "$\" sleep 1 mousemove --window %1 28 12 click 1 sleep 0.5 mousemove --window %1 60 37 click 1");
+                Assert.That(program.WaitForExit(2000), Is.False, "the program ended");
+                Xdotool("search --onlyvisible --name ^Mission-Scripter$");
+            }
+            finally
+            {
+                if (!program.HasExited)
+                    program.Kill();
+            }
         }
 
         [Test]

@@ -18,6 +18,7 @@ namespace lua_Mission_Scripter.Tests
         static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ScripterTests).Assembly.Location), "..", ".."));
         static readonly string Data = Path.Combine(Root, "001_English", "src", "jalrefen", "Mission-Scripter-General_Edition", "Mission-Scripter-English", "English");
         const string Title = "Battlefront II ModTool  Mission-Scripter";
+        const string Sound = @"C:\Windows\Media\Windows XP-Hinweis.wav";
 
         readonly string edition;
         Assembly exe;
@@ -52,7 +53,7 @@ namespace lua_Mission_Scripter.Tests
             foreach (string file in Directory.GetFiles(Data))
                 if (file.EndsWith(".ini") || file.EndsWith(".seq") || file.EndsWith(".scpt"))
                     File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-            File.Copy(Path.Combine(Root, "stubs", "notify.wav"), Path.Combine(dir, @"C:\Windows\Media\Windows XP-Hinweis.wav"));
+            File.Copy(Path.Combine(Root, "stubs", "notify.wav"), Path.Combine(dir, Sound));
             Environment.CurrentDirectory = dir;
             Application.ThreadException += Unexpected;
             answerer = new Timer { Interval = 20 };

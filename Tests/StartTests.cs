@@ -1,5 +1,4 @@
 using System.IO;
-using System.Windows.Forms;
 using NUnit.Framework;
 
 namespace lua_Mission_Scripter.Tests
@@ -20,12 +19,6 @@ namespace lua_Mission_Scripter.Tests
         {
             File.Delete("seqMissionEnd.ini");
             Do(() => Form1().Show(), OK);
-            // Form1's timer reads Form.ActiveForm at once: let the window manager activate it, as Windows does in Show.
-            for (int i = 0; Form.ActiveForm != form; i++)
-            {
-                Assert.That(i, Is.LessThan(1000), "Form1 was not activated");
-                System.Threading.Thread.Sleep(10);
-            }
             Until(() => form.IsDisposed);
             Assert.That(unexpected, Is.Empty);
         }

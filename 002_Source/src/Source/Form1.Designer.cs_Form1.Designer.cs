@@ -133,7 +133,8 @@ namespace lua_Mission_Scripter
         private void scriptÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SoundPlayer nfo = new SoundPlayer(@"C:\Windows\Media\Windows XP-Hinweis.wav");
-            nfo.Play();
+            if (File.Exists(nfo.SoundLocation))
+                nfo.Play();
             //Aktuelles Script Speicherfrage speichern
             DialogResult tstScriptOpenSaveQRes = MessageBox.Show("Aktuelles Script speichern ?", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (tstScriptOpenSaveQRes == DialogResult.Yes)
@@ -188,7 +189,8 @@ namespace lua_Mission_Scripter
         private void neuesScriptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SoundPlayer nfo = new SoundPlayer(@"C:\Windows\Media\Windows XP-Hinweis.wav");
-            nfo.Play();
+            if (File.Exists(nfo.SoundLocation))
+                nfo.Play();
             DialogResult tstScriptNewSaveQRes = MessageBox.Show("Aktuelles Script speichern ?", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (tstScriptNewSaveQRes == DialogResult.Yes)
             {
@@ -210,6 +212,7 @@ namespace lua_Mission_Scripter
                     scseqlabel1.Text = "0";
                     scseqlabel2.Text = "0";
                     zielLabel.Text = "0";
+                    this.Text = "Battlefront II ModTool  Mission-Scripter";
                 }
             }
             if (tstScriptNewSaveQRes == DialogResult.No)
@@ -220,8 +223,8 @@ namespace lua_Mission_Scripter
                 scseqlabel2.Text = "0";
                 zielLabel.Text = "0";
                 textBox1.Lines = new string[] { "function ScriptPostLoad()", " " };
+                this.Text = "Battlefront II ModTool  Mission-Scripter";
             }
-            this.Text = "Battlefront II ModTool  Mission-Scripter";
             button8.Enabled = false;
         }
 
@@ -280,7 +283,8 @@ namespace lua_Mission_Scripter
         private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SoundPlayer nfo = new SoundPlayer(@"C:\Windows\Media\Windows XP-Hinweis.wav");
-            nfo.Play();
+            if (File.Exists(nfo.SoundLocation))
+                nfo.Play();
             DialogResult tstScriptEndSaveQRes = MessageBox.Show("Aktuelles Script speichern ?", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (tstScriptEndSaveQRes == DialogResult.Yes)
             {
@@ -296,6 +300,7 @@ namespace lua_Mission_Scripter
                     scriptEndSave.WriteLine(zielLabel.Text);
                     scriptEndSave.Write(textBox1.Text);
                     scriptEndSave.Close();
+                    this.Close();
                 }
             }
             if (tstScriptEndSaveQRes == DialogResult.No)
@@ -456,6 +461,7 @@ namespace lua_Mission_Scripter
         #region New Goto Toolstrip
         private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            objectiveLabel.Text = "Goto";
             Form demoForm3 = new Form3();
             demoForm3.ShowDialog();
         }
@@ -745,13 +751,13 @@ namespace lua_Mission_Scripter
                     {
                         textBox1.AppendText(content.Replace("#", zielnrlabel.Text));
                         zielLabel.Text = "1";
+                        // Nummer addieren
+                        int addZahl = Convert.ToInt16(zielnrlabel.Text);
+                        addZahl = addZahl + 1;
+                        zielnrlabel.Text = "" + addZahl;
                     }
 
                     reader.Close();
-                    // Nummer addieren
-                    int addZahl = Convert.ToInt16(zielnrlabel.Text);
-                    addZahl = addZahl + 1;
-                    zielnrlabel.Text = "" + addZahl;
                 }
             }
             else
@@ -767,12 +773,12 @@ namespace lua_Mission_Scripter
                 {
                     textBox1.AppendText(content.Replace("#", zielnrlabel.Text));
                     zielLabel.Text = "1";
+                    // Nummer addieren
+                    int addZahl = Convert.ToInt16(zielnrlabel.Text);
+                    addZahl = addZahl + 1;
+                    zielnrlabel.Text = "" + addZahl;
                 }
                 reader.Close();
-                // Nummer addieren
-                int addZahl = Convert.ToInt16(zielnrlabel.Text);
-                addZahl = addZahl + 1;
-                zielnrlabel.Text = "" + addZahl;
 
             }
         }
@@ -782,7 +788,8 @@ namespace lua_Mission_Scripter
         private void aktuellesZielLöschenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SoundPlayer nfo = new SoundPlayer(@"C:\Windows\Media\Windows XP-Hinweis.wav");
-            nfo.Play();
+            if (File.Exists(nfo.SoundLocation))
+                nfo.Play();
             DialogResult tstScriptDelCurObj = MessageBox.Show("Aktuelles Ziel wirklich löschen ?", "Mission-Scripter", MessageBoxButtons.YesNo, MessageBoxIcon.Question,MessageBoxDefaultButton.Button2);
             if (tstScriptDelCurObj == DialogResult.Yes)
             {
@@ -797,7 +804,7 @@ namespace lua_Mission_Scripter
         #region Form1 Timer
         private void timer1_Tick(object sender, EventArgs e)
         {
-            ActiveForm.Close();
+            this.Close();
         }
         #endregion
 

@@ -56,7 +56,8 @@ namespace lua_Mission_Scripter
         private void scriptÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Media.SoundPlayer sound = new System.Media.SoundPlayer("C:\\Windows\\Media\\Windows XP-Hinweis.wav");
-            sound.Play();
+            if (File.Exists(sound.SoundLocation))
+                sound.Play();
 
             DialogResult result1 = MessageBox.Show("Save current script ", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
@@ -121,7 +122,8 @@ namespace lua_Mission_Scripter
         private void neuesScriptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Media.SoundPlayer sound = new System.Media.SoundPlayer("C:\\Windows\\Media\\Windows XP-Hinweis.wav");
-            sound.Play();
+            if (File.Exists(sound.SoundLocation))
+                sound.Play();
 
             DialogResult result1 = MessageBox.Show("Save current script ", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
@@ -147,6 +149,7 @@ namespace lua_Mission_Scripter
                     scseqlabel1.Text = "0";
                     scseqlabel2.Text = "0";
                     zielLabel.Text = "0";
+                    this.Text = "Battlefront II ModTool  Mission-Scripter";
                 }
 
             }
@@ -159,9 +162,8 @@ namespace lua_Mission_Scripter
                 scseqlabel2.Text = "0";
                 zielLabel.Text = "0";
                 textBox1.Lines = new string[] { "function ScriptPostLoad()", " " };
+                this.Text = "Battlefront II ModTool  Mission-Scripter";
             }
-
-            this.Text = "Battlefront II ModTool  Mission-Scripter";
             
             button8.Enabled = false;
         }
@@ -225,7 +227,8 @@ namespace lua_Mission_Scripter
         private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Media.SoundPlayer sound = new System.Media.SoundPlayer("C:\\Windows\\Media\\Windows XP-Hinweis.wav");
-            sound.Play();
+            if (File.Exists(sound.SoundLocation))
+                sound.Play();
 
             DialogResult result1 = MessageBox.Show("Save current script ?", "Mission-Scripter", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
@@ -242,6 +245,7 @@ namespace lua_Mission_Scripter
                     sw.WriteLine(zielLabel.Text);
                     sw.Write(textBox1.Text);
                     sw.Close();
+                    this.Close();
                 }
             }
 
@@ -429,6 +433,7 @@ namespace lua_Mission_Scripter
 
         private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            objectiveLabel.Text = "goto";
             Form f3 = new Form3();
             f3.ShowDialog();
         }
@@ -714,11 +719,11 @@ namespace lua_Mission_Scripter
                     {
                         textBox1.AppendText(zielTXT.Replace("#", zielnrlabel.Text));
                         zielLabel.Text = "1";
+                        int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
+                        zielnrINT++;
+                        zielnrlabel.Text = "" + zielnrINT;
                     }
                     sr1.Close();
-                    int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
-                    zielnrINT++;
-                    zielnrlabel.Text = "" + zielnrINT;
                 }
             }
             else
@@ -734,18 +739,19 @@ namespace lua_Mission_Scripter
                 {
                     textBox1.AppendText(zielTXT.Replace("#", zielnrlabel.Text));
                     zielLabel.Text = "1";
+                    int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
+                    zielnrINT++;
+                    zielnrlabel.Text = "" + zielnrINT;
                 }
                 sr1.Close();
-                int zielnrINT = Convert.ToInt16(zielnrlabel.Text);
-                zielnrINT++;
-                zielnrlabel.Text = "" + zielnrINT;
             }
         }
 
         private void aktuellesZielLöschenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Media.SoundPlayer sound = new System.Media.SoundPlayer("C:\\Windows\\Media\\Windows XP-Hinweis.wav");
-            sound.Play();
+            if (File.Exists(sound.SoundLocation))
+                sound.Play();
 
             DialogResult result1 = MessageBox.Show("Delete current objective ?", "Mission-Scripter", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
@@ -759,7 +765,7 @@ namespace lua_Mission_Scripter
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            Form.ActiveForm.Close();
+            this.Close();
         }
 
         private void assaultToolStripMenuItem_Click(object sender, EventArgs e)

@@ -20,7 +20,7 @@ namespace lua_Mission_Scripter
             else
             {
                 StreamWriter sw = new StreamWriter("Objective.scpt");
-                sw.WriteLine("    Objective# = ObjectiveGoto:New{teamATT = ATT, teamDEF = DEF, text = \"" + textBox1.Text + "\", popupText = \"" + textBox2.Text + "\", regionName = \"" + textBox3.Text + "\", mapIcon = \"" + textBox4.Text + "\"}");
+                sw.WriteLine("    Objective# = ObjectiveGoto:New{teamATT = ATT, teamDEF = DEF, text = \"" + Program.LuaText(textBox1.Text) + "\", popupText = \"" + Program.LuaText(textBox2.Text) + "\", regionName = \"" + Program.LuaText(textBox3.Text) + "\", mapIcon = \"" + Program.LuaText(textBox4.Text) + "\"}");
                 sw.WriteLine("");
                 sw.Close();
                 this.Close();

@@ -26,7 +26,7 @@ namespace lua_Mission_Scripter
             }
             else
             {
-                string postTXT = "    Objective#:AddCommandPost(CommandPost:New{name = \"" + textBox3.Text + "\"})";
+                string postTXT = "    Objective#:AddCommandPost(CommandPost:New{name = \"" + Program.LuaText(textBox3.Text) + "\"})";
                 StreamWriter sw = new StreamWriter("ObjectiveCon.scpt", true);
                 sw.WriteLine(postTXT);
                 sw.Close();
@@ -48,7 +48,7 @@ namespace lua_Mission_Scripter
             else
             {
                 StreamWriter sw = new StreamWriter("Objective.scpt");
-                sw.WriteLine("    Objective# = ObjectiveConquest:New{teamATT = ATT, teamDEF = DEF, text = \"" + textBox1.Text + "\", popupText = \"" + textBox2.Text + "\"}");
+                sw.WriteLine("    Objective# = ObjectiveConquest:New{teamATT = ATT, teamDEF = DEF, text = \"" + Program.LuaText(textBox1.Text) + "\", popupText = \"" + Program.LuaText(textBox2.Text) + "\"}");
                 sw.Write(postsTXT);
                 sw.WriteLine("");
                 sw.Close();

@@ -26,8 +26,8 @@ namespace lua_Mission_Scripter
             else
             {
                 StreamWriter sw = new StreamWriter("Objective.scpt");
-                sw.WriteLine("    Objective# = ObjectiveAssault:New{teamATT = ATT, teamDEF = DEF, text = \"" + textBox1.Text + "\", popupText = \"" + textBox2.Text + "\"}");
-                sw.WriteLine("    Objective#:AddTarget(TargetType:New{classname = \"" + textBox3.Text + "\", killLimit = " + killLimit + "})");
+                sw.WriteLine("    Objective# = ObjectiveAssault:New{teamATT = ATT, teamDEF = DEF, text = \"" + Program.LuaText(textBox1.Text) + "\", popupText = \"" + Program.LuaText(textBox2.Text) + "\"}");
+                sw.WriteLine("    Objective#:AddTarget(TargetType:New{classname = \"" + Program.LuaText(textBox3.Text) + "\", killLimit = " + killLimit + "})");
                 sw.WriteLine("");
                 sw.Close();
                 this.Close();

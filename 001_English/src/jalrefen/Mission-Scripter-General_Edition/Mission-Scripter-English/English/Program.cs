@@ -15,5 +15,13 @@ namespace lua_Mission_Scripter
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
         }
+
+        /// <summary>
+        /// The text as it stands inside a Lua string in double quotes.
+        /// </summary>
+        internal static string LuaText(string text)
+        {
+            return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
     }
 }
