@@ -16,7 +16,7 @@ namespace lua_Mission_Scripter.Tests
     public partial class ScripterTests
     {
         static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ScripterTests).Assembly.Location), "..", ".."));
-        static readonly string Data = Path.Combine(Root, "001_English", "src", "jalrefen", "Mission-Scripter-General_Edition", "Mission-Scripter-English", "English");
+        static readonly string Data = Path.Combine(Root, "Mission-Scripter-English");
         const string Title = "Battlefront II ModTool  Mission-Scripter";
         const string Sound = @"C:\Windows\Media\Windows XP-Hinweis.wav";
 
