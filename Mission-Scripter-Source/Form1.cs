@@ -6,13 +6,11 @@ using System.Diagnostics;
 using System.Media;
 using System.ComponentModel;
 using System.IO;
-using System.Media;
 
 namespace lua_Mission_Scripter
 {
     public class Form1 : Form
     {
-#pragma warning disable 0169
         private MenuStrip menuStrip1;
         private ToolStripMenuItem dateiToolStripMenuItem;
         private ToolStripMenuItem scriptÖffnenToolStripMenuItem;
@@ -82,7 +80,6 @@ namespace lua_Mission_Scripter
         private Label label1;
         private Button button9;
         private IContainer components = null;
-#pragma warning restore 0169
 
         public Form1()
         {
