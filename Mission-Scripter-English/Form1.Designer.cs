@@ -46,8 +46,8 @@ namespace lua_Mission_Scripter
             this.missionToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.zielToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.neuesZielToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gotoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.conquestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.conquestToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.assaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aktuellesZielLöschenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aktuellesZielLadenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -315,26 +315,26 @@ namespace lua_Mission_Scripter
             // neuesZielToolStripMenuItem
             // 
             this.neuesZielToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.gotoToolStripMenuItem,
             this.conquestToolStripMenuItem,
-            this.conquestToolStripMenuItem1,
             this.assaultToolStripMenuItem});
             this.neuesZielToolStripMenuItem.Name = "neuesZielToolStripMenuItem";
             this.neuesZielToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.neuesZielToolStripMenuItem.Text = "new objective";
             // 
+            // gotoToolStripMenuItem
+            // 
+            this.gotoToolStripMenuItem.Name = "gotoToolStripMenuItem";
+            this.gotoToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.gotoToolStripMenuItem.Text = "goto";
+            this.gotoToolStripMenuItem.Click += new System.EventHandler(this.gotoToolStripMenuItem_Click);
+            // 
             // conquestToolStripMenuItem
             // 
             this.conquestToolStripMenuItem.Name = "conquestToolStripMenuItem";
             this.conquestToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.conquestToolStripMenuItem.Text = "goto";
+            this.conquestToolStripMenuItem.Text = "conquest";
             this.conquestToolStripMenuItem.Click += new System.EventHandler(this.conquestToolStripMenuItem_Click);
-            // 
-            // conquestToolStripMenuItem1
-            // 
-            this.conquestToolStripMenuItem1.Name = "conquestToolStripMenuItem1";
-            this.conquestToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.conquestToolStripMenuItem1.Text = "conquest";
-            this.conquestToolStripMenuItem1.Click += new System.EventHandler(this.conquestToolStripMenuItem1_Click);
             // 
             // assaultToolStripMenuItem
             // 
@@ -732,8 +732,8 @@ namespace lua_Mission_Scripter
         private System.Windows.Forms.Label scseqlabel2;
         private System.Windows.Forms.ToolStripMenuItem zielToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem neuesZielToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gotoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem conquestToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem conquestToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem assaultToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aktuellesZielLadenToolStripMenuItem;
         private System.Windows.Forms.Button button1;

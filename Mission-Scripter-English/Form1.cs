@@ -431,7 +431,7 @@ namespace lua_Mission_Scripter
             }
         }
 
-        private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
+        private void gotoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "goto";
             Form f3 = new Form3();
@@ -693,7 +693,7 @@ namespace lua_Mission_Scripter
             button8.Enabled = true;
         }
 
-        private void conquestToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "conquest";
             Form f7 = new Form7();

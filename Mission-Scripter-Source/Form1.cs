@@ -38,8 +38,8 @@ namespace lua_Mission_Scripter
         private Label scseqlabel2;
         private ToolStripMenuItem zielToolStripMenuItem;
         private ToolStripMenuItem neuesZielToolStripMenuItem;
+        private ToolStripMenuItem gotoToolStripMenuItem;
         private ToolStripMenuItem conquestToolStripMenuItem;
-        private ToolStripMenuItem conquestToolStripMenuItem1;
         private ToolStripMenuItem assaultToolStripMenuItem;
         private ToolStripMenuItem aktuellesZielLadenToolStripMenuItem;
         private Button button1;
@@ -456,7 +456,7 @@ namespace lua_Mission_Scripter
         #endregion
 
         #region New Goto Toolstrip
-        private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
+        private void gotoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Goto";
             Form demoForm3 = new Form3();
@@ -718,9 +718,9 @@ namespace lua_Mission_Scripter
         }
         #endregion
 
-        #region Conquest Toolstrip 1
+        #region Conquest Toolstrip
 
-        private void conquestToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Conquest";
             Form demoForm4 = new Form7();
@@ -880,8 +880,8 @@ namespace lua_Mission_Scripter
             this.missionToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.zielToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.neuesZielToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gotoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.conquestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.conquestToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.assaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aktuellesZielLöschenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aktuellesZielLadenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1147,26 +1147,26 @@ namespace lua_Mission_Scripter
             // neuesZielToolStripMenuItem
             // 
             this.neuesZielToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.gotoToolStripMenuItem,
             this.conquestToolStripMenuItem,
-            this.conquestToolStripMenuItem1,
             this.assaultToolStripMenuItem});
             this.neuesZielToolStripMenuItem.Name = "neuesZielToolStripMenuItem";
             this.neuesZielToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.neuesZielToolStripMenuItem.Text = "Neues Ziel";
             // 
+            // gotoToolStripMenuItem
+            // 
+            this.gotoToolStripMenuItem.Name = "gotoToolStripMenuItem";
+            this.gotoToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.gotoToolStripMenuItem.Text = "Goto";
+            this.gotoToolStripMenuItem.Click += new System.EventHandler(this.gotoToolStripMenuItem_Click);
+            // 
             // conquestToolStripMenuItem
             // 
             this.conquestToolStripMenuItem.Name = "conquestToolStripMenuItem";
             this.conquestToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.conquestToolStripMenuItem.Text = "Goto";
+            this.conquestToolStripMenuItem.Text = "Conquest";
             this.conquestToolStripMenuItem.Click += new System.EventHandler(this.conquestToolStripMenuItem_Click);
-            // 
-            // conquestToolStripMenuItem1
-            // 
-            this.conquestToolStripMenuItem1.Name = "conquestToolStripMenuItem1";
-            this.conquestToolStripMenuItem1.Size = new System.Drawing.Size(131, 22);
-            this.conquestToolStripMenuItem1.Text = "Conquest";
-            this.conquestToolStripMenuItem1.Click += new System.EventHandler(this.conquestToolStripMenuItem1_Click);
             // 
             // assaultToolStripMenuItem
             // 

@@ -93,7 +93,7 @@ namespace lua_Mission_Scripter.Tests
                 Click(f, "button1");
                 Click(f, "button3");
             });
-            Do("conquestToolStripMenuItem1", f =>
+            Do("conquestToolStripMenuItem", f =>
             {
                 shown = Text(f, "textBox4");
                 Set(f, "textBox1", "Take", "textBox2", "Take the posts", "textBox3", "cp2");
@@ -124,7 +124,7 @@ namespace lua_Mission_Scripter.Tests
         public void ObjectiveDialogsRefuseIncompleteInput()
         {
             Start();
-            Do("conquestToolStripMenuItem", f =>
+            Do("gotoToolStripMenuItem", f =>
             {
                 Click(f, "button1");
                 Click(f, "button2");
