@@ -793,8 +793,8 @@ namespace lua_Mission_Scripter
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form f2 = new AboutBox1();
-            f2.ShowDialog();
+            Form aboutBox1 = new AboutBox1();
+            aboutBox1.ShowDialog();
         }
 
         private void label4_Click(object sender, EventArgs e)

@@ -89,8 +89,8 @@ namespace lua_Mission_Scripter
         #region Menu Events
         private void missionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form demoForm2 = new Form2();
-            demoForm2.ShowDialog();
+            Form form2 = new Form2();
+            form2.ShowDialog();
         }
 
         private void missionToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -426,8 +426,8 @@ namespace lua_Mission_Scripter
         #region Anfangssequenz Edit button
         private void button7_Click(object sender, EventArgs e)
         {
-            Form demoForm2 = new Form2();
-            demoForm2.ShowDialog();
+            Form form2 = new Form2();
+            form2.ShowDialog();
         }
         #endregion
 
@@ -459,8 +459,8 @@ namespace lua_Mission_Scripter
         private void gotoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Goto";
-            Form demoForm3 = new Form3();
-            demoForm3.ShowDialog();
+            Form form3 = new Form3();
+            form3.ShowDialog();
         }
         #endregion
 
@@ -468,8 +468,8 @@ namespace lua_Mission_Scripter
         private void button1_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Goto";
-            Form demoForm3 = new Form3();
-            demoForm3.ShowDialog();
+            Form form3 = new Form3();
+            form3.ShowDialog();
         }
         #endregion
 
@@ -541,8 +541,8 @@ namespace lua_Mission_Scripter
             writer.WriteLine(zielnrlabel.Text);
             writer.Close();
 
-            Form demoForm4 = new Form4();
-            demoForm4.ShowDialog();
+            Form form4 = new Form4();
+            form4.ShowDialog();
             button8.Enabled = true;
         }
         #endregion
@@ -553,8 +553,8 @@ namespace lua_Mission_Scripter
             StreamWriter writeall = new StreamWriter("completeScript.scpt");
             writeall.Write(textBox1.Text);
             writeall.Close();
-            Form demoForm5 = new Form5();
-            demoForm5.ShowDialog();
+            Form form5 = new Form5();
+            form5.ShowDialog();
         }
         #endregion
 
@@ -570,8 +570,8 @@ namespace lua_Mission_Scripter
         private void button2_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Conquest";
-            Form demoForm4 = new Form7();
-            demoForm4.ShowDialog();
+            Form form7 = new Form7();
+            form7.ShowDialog();
         }
         #endregion
 
@@ -579,8 +579,8 @@ namespace lua_Mission_Scripter
         private void button3_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Assault";
-            Form demoForm4 = new Form8();
-            demoForm4.ShowDialog();
+            Form form8 = new Form8();
+            form8.ShowDialog();
         }
         #endregion
 
@@ -645,8 +645,8 @@ namespace lua_Mission_Scripter
 
         private void verwaltenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form demoForm6 = new Form6();
-            demoForm6.ShowDialog();
+            Form form6 = new Form6();
+            form6.ShowDialog();
         }
 
         private void missionToolStripMenuItem3_Click(object sender, EventArgs e)
@@ -712,8 +712,8 @@ namespace lua_Mission_Scripter
             StreamWriter writer = new StreamWriter("ObjectiveNum.ini");
             writer.WriteLine(zielnrlabel.Text);
             writer.Close();
-            Form demoForm4 = new Form4();
-            demoForm4.ShowDialog();
+            Form form4 = new Form4();
+            form4.ShowDialog();
             button8.Enabled = true;
         }
         #endregion
@@ -723,8 +723,8 @@ namespace lua_Mission_Scripter
         private void conquestToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Conquest";
-            Form demoForm4 = new Form7();
-            demoForm4.ShowDialog();
+            Form form7 = new Form7();
+            form7.ShowDialog();
         }
         #endregion
 
@@ -810,8 +810,8 @@ namespace lua_Mission_Scripter
         private void assaultToolStripMenuItem_Click(object sender, EventArgs e)
         {
             objectiveLabel.Text = "Assault";
-            Form demoForm4 = new Form8();
-            demoForm4.ShowDialog();
+            Form form8 = new Form8();
+            form8.ShowDialog();
         }
         #endregion
         #region Ersetzen Button
@@ -833,8 +833,8 @@ namespace lua_Mission_Scripter
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form demoForm = new AboutBox1();
-            demoForm.ShowDialog();
+            Form aboutBox1 = new AboutBox1();
+            aboutBox1.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
