@@ -784,9 +784,7 @@ namespace lua_Mission_Scripter
             }
             else
             {
-                string originalstring = textBox1.Text;
-                string replacedstring = originalstring.Replace(textBox2.Text, textBox3.Text);
-                textBox1.Text = replacedstring;
+                textBox1.Text = textBox1.Text.Replace(textBox2.Text, textBox3.Text);
             }
 
         }

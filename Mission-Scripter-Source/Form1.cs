@@ -823,9 +823,7 @@ namespace lua_Mission_Scripter
             }
             else
             {
-                string Text = textBox1.Text;
-                Text = (Text.Replace(textBox2.Text, textBox3.Text));
-                textBox1.Text = Text; 
+                textBox1.Text = textBox1.Text.Replace(textBox2.Text, textBox3.Text);
             }
         }
         #endregion
