@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace lua_Mission_Scripter.Tests
 {
-    // Issues 3, 11, 18 and 19: Form1's file and edit menus. A saved .mss holds five state lines (last objective,
+    // Form1's file and edit menus. A saved .mss holds five state lines (last objective,
     // objective number, start sequence loaded, end sequence loaded, objective loaded), then the script.
     public partial class ScripterTests
     {

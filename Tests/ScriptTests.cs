@@ -4,7 +4,7 @@ using NUnit.Framework;
 
 namespace lua_Mission_Scripter.Tests
 {
-    // Issues 4 to 9 and 11: sequences, objectives (Objective.scpt, with # for the number) and the export.
+    // Sequences, objectives (Objective.scpt, with # for the number) and the export.
     public partial class ScripterTests
     {
         const string Goto = "    Objective# = ObjectiveGoto:New{}\n";

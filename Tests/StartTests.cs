@@ -3,7 +3,7 @@ using NUnit.Framework;
 
 namespace lua_Mission_Scripter.Tests
 {
-    // Issue 2 and 10: the start, help > QuameLin and help > About.
+    // The start, help > QuameLin and help > About.
     public partial class ScripterTests
     {
         [Test]
