@@ -68,6 +68,7 @@ namespace lua_Mission_Scripter.Tests
             Application.ThreadException -= Unexpected;
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 open.Dispose();
+            Application.DoEvents();   // hands the windows' end to the X server now, not at the next test's first event
             answers.Clear();
             unexpected.Clear();
             Environment.CurrentDirectory = home;
